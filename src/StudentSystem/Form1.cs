@@ -65,6 +65,7 @@ namespace StudentSystem
                 }
                 else
                 {
+                    Reui = false;
                     MessageBox.Show("没有此人");
                 }
             }
