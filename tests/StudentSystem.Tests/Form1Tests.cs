@@ -191,6 +191,36 @@ namespace StudentSystem.Tests
         }
 
         [Fact]
+        public void QueryShowsEachEmployee()
+        {
+            Login("张三", "123456");
+            int first = Add("赵六", "25", "人事部");
+            int second = Add("孙七", "41", "财务部");
+            Assert.Empty(Click(form, "QueryButton3"));
+            foreach (int xuhao in new[] { first, second })
+            {
+                Type(form, "tiaojuetextBox1", xuhao.ToString());
+                Assert.Empty(Click(form, "caixuzobutton1"));
+                DataRow row = Employee(xuhao);
+                Assert.Contains("学号:" + xuhao + "\r\n姓名:" + row["姓名"] + "\r\n性别:男\r\n年龄:" + row["年龄"] + "\r\n部门:" + row["部门"] + "\r\n岗位:工程师", Application.OpenForms.OfType<about>().Last().Controls[0].Text);
+            }
+            Assert.Equal(2, Application.OpenForms.OfType<about>().Count());
+        }
+
+        [Fact]
+        public void QueryRefusesEmptyAndUnknownNumber()
+        {
+            Login("张三", "123456");
+            Click(form, "QueryButton3");
+            foreach (string text in new[] { "", "0" })
+            {
+                Type(form, "tiaojuetextBox1", text);
+                Assert.Equal(new[] { "没有此员工" }, Click(form, "caixuzobutton1"));
+            }
+            Assert.Null(Opened<about>());
+        }
+
+        [Fact]
         public void XEndsProgram()
         {
             List<string> before = Windows();
