@@ -221,6 +221,20 @@ namespace StudentSystem.Tests
         }
 
         [Fact]
+        public void ShowAllListsEveryEmployee()
+        {
+            Login("张三", "123456");
+            int first = Add("周八", "33", "销售部");
+            int second = Add("吴九", "28", "研发部");
+            Assert.Empty(Click(form, "QueryallButton4"));
+            DataGridView grid = Find<DataGridView>(Opened<information>(), "informationdataGridView");
+            List<string> rows = grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(",", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToList();
+            Assert.Contains(first + ",周八,男,33,销售部,工程师", rows);
+            Assert.Contains(second + ",吴九,男,28,研发部,工程师", rows);
+            Assert.Equal(MySqlinet.Query(MySqlinet.Employees).Rows.Count, rows.Count);
+        }
+
+        [Fact]
         public void XEndsProgram()
         {
             List<string> before = Windows();
