@@ -235,6 +235,36 @@ namespace StudentSystem.Tests
         }
 
         [Fact]
+        public void DeleteRemovesOnlyThatEmployee()
+        {
+            Login("张三", "123456");
+            int first = Add("郑十", "45", "后勤部");
+            int second = Add("钱一", "52", "后勤部");
+            Assert.Empty(Click(form, "DeleteButton6"));
+            Dlede dlede = Opened<Dlede>();
+            Type(dlede, "xuhaotextBox", first.ToString());
+            Assert.Equal(new[] { "删除成功" }, Click(dlede, "Dledebutton"));
+            Assert.Null(Employee(first));
+            Assert.NotNull(Employee(second));
+        }
+
+        [Fact]
+        public void DeleteRefusesEmptyAndUnknownNumber()
+        {
+            Login("张三", "123456");
+            Add("冯二", "36", "后勤部");
+            object count = MySqlinet.Query("SELECT COUNT(*) FROM employee").Rows[0][0];
+            Click(form, "DeleteButton6");
+            Dlede dlede = Opened<Dlede>();
+            foreach (string text in new[] { "", "0" })
+            {
+                Type(dlede, "xuhaotextBox", text);
+                Assert.Equal(new[] { "没有此员工" }, Click(dlede, "Dledebutton"));
+            }
+            Assert.Equal(count, MySqlinet.Query("SELECT COUNT(*) FROM employee").Rows[0][0]);
+        }
+
+        [Fact]
         public void XEndsProgram()
         {
             List<string> before = Windows();
