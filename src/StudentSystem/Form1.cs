@@ -327,7 +327,20 @@ namespace StudentSystem
         private void ModifyButton5_Click(object sender, EventArgs e)
         {
             //判断是否已登录
-            Ver();
+            bool ver = Ver();
+            if (ver)
+            {
+                string name = nameTextBox.Text;
+                if (name == "张三")
+                {
+                    Modify modify = new Modify();
+                    modify.Show();
+                }
+                if (name == "李四")
+                {
+                    MessageBox.Show("没有权限", "提示");
+                }
+            }
         }
 
         /// <summary>

@@ -264,6 +264,42 @@ namespace StudentSystem.Tests
             Assert.Equal(count, MySqlinet.Query("SELECT COUNT(*) FROM employee").Rows[0][0]);
         }
 
+        /// <summary>
+        /// 在修改界面填写并保存，返回消息框内容
+        /// </summary>
+        List<string> Modify(string xuhao)
+        {
+            Assert.Empty(Click(form, "ModifyButton5"));
+            Modify modify = Opened<Modify>();
+            Type(modify, "xuhaotextBox", xuhao);
+            Type(modify, "dispnametextBox", "陈三");
+            Type(modify, "dispGebdercomboBox", "女");
+            Type(modify, "dispAgetextBox", "29");
+            Type(modify, "dispContacttextBox", "市场部");
+            Type(modify, "dispAddrestextBox", "经理");
+            return Click(modify, "Modifybutton");
+        }
+
+        [Fact]
+        public void ModifySavesOnlyThatEmployee()
+        {
+            Login("张三", "123456");
+            int first = Add("陈三", "40", "销售部");
+            int second = Add("褚四", "31", "销售部");
+            Assert.Equal(new[] { "修改成功" }, Modify(first.ToString()));
+            Assert.Equal(new object[] { first, "陈三", "女", 29, "市场部", "经理" }, Employee(first).ItemArray);
+            Assert.Equal(new object[] { second, "褚四", "男", 31, "销售部", "工程师" }, Employee(second).ItemArray);
+        }
+
+        [Fact]
+        public void ModifyRefusesUnknownNumber()
+        {
+            Login("张三", "123456");
+            int first = Add("卫五", "40", "销售部");
+            Assert.Equal(new[] { "没有此员工" }, Modify((first + 1000).ToString()));
+            Assert.Equal(new object[] { first, "卫五", "男", 40, "销售部", "工程师" }, Employee(first).ItemArray);
+        }
+
         [Fact]
         public void XEndsProgram()
         {
