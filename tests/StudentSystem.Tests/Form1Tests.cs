@@ -82,6 +82,11 @@ namespace StudentSystem.Tests
             return (int)MySqlinet.Query(MySqlinet.Employees + " ORDER BY id DESC LIMIT 1").Rows[0]["学号"];
         }
 
+        object Count()
+        {
+            return MySqlinet.Query("SELECT COUNT(*) FROM employee").Rows[0][0];
+        }
+
         DataRow Employee(int xuhao)
         {
             return MySqlinet.Query(MySqlinet.Employees + " WHERE id=?", xuhao).Rows.Cast<DataRow>().SingleOrDefault();
@@ -182,12 +187,12 @@ namespace StudentSystem.Tests
         public void AddWithBadAgeShowsErrorAndStoresNothing()
         {
             Login("张三", "123456");
-            object count = MySqlinet.Query("SELECT COUNT(*) FROM employee").Rows[0][0];
+            object count = Count();
             Click(form, "AddStudentButton2");
             Type(form, "dispAgetextBox", "三十");
             List<string> messages = Click(form, "Addstubutton1");
             Assert.Contains("age", Assert.Single(messages));
-            Assert.Equal(count, MySqlinet.Query("SELECT COUNT(*) FROM employee").Rows[0][0]);
+            Assert.Equal(count, Count());
         }
 
         [Fact]
@@ -197,12 +202,16 @@ namespace StudentSystem.Tests
             int first = Add("赵六", "25", "人事部");
             int second = Add("孙七", "41", "财务部");
             Assert.Empty(Click(form, "QueryButton3"));
-            foreach (int xuhao in new[] { first, second })
+            Dictionary<int, string> shown = new Dictionary<int, string>
             {
-                Type(form, "tiaojuetextBox1", xuhao.ToString());
+                { first, "姓名:赵六\r\n性别:男\r\n年龄:25\r\n部门:人事部" },
+                { second, "姓名:孙七\r\n性别:男\r\n年龄:41\r\n部门:财务部" }
+            };
+            foreach (KeyValuePair<int, string> employee in shown)
+            {
+                Type(form, "tiaojuetextBox1", employee.Key.ToString());
                 Assert.Empty(Click(form, "caixuzobutton1"));
-                DataRow row = Employee(xuhao);
-                Assert.Contains("学号:" + xuhao + "\r\n姓名:" + row["姓名"] + "\r\n性别:男\r\n年龄:" + row["年龄"] + "\r\n部门:" + row["部门"] + "\r\n岗位:工程师", Application.OpenForms.OfType<about>().Last().Controls[0].Text);
+                Assert.Contains("学号:" + employee.Key + "\r\n" + employee.Value + "\r\n岗位:工程师", Application.OpenForms.OfType<about>().Last().Controls[0].Text);
             }
             Assert.Equal(2, Application.OpenForms.OfType<about>().Count());
         }
@@ -253,7 +262,7 @@ namespace StudentSystem.Tests
         {
             Login("张三", "123456");
             Add("冯二", "36", "后勤部");
-            object count = MySqlinet.Query("SELECT COUNT(*) FROM employee").Rows[0][0];
+            object count = Count();
             Click(form, "DeleteButton6");
             Dlede dlede = Opened<Dlede>();
             foreach (string text in new[] { "", "0" })
@@ -261,7 +270,7 @@ namespace StudentSystem.Tests
                 Type(dlede, "xuhaotextBox", text);
                 Assert.Equal(new[] { "没有此员工" }, Click(dlede, "Dledebutton"));
             }
-            Assert.Equal(count, MySqlinet.Query("SELECT COUNT(*) FROM employee").Rows[0][0]);
+            Assert.Equal(count, Count());
         }
 
         /// <summary>
