@@ -517,6 +517,7 @@ namespace StudentSystem
             this.pawdTextBox.Location = new System.Drawing.Point(355, 291);
             this.pawdTextBox.Margin = new System.Windows.Forms.Padding(7);
             this.pawdTextBox.Name = "pawdTextBox";
+            this.pawdTextBox.PasswordChar = '*';
             this.pawdTextBox.Size = new System.Drawing.Size(191, 30);
             this.pawdTextBox.TabIndex = 2;
             // 

@@ -201,7 +201,7 @@ namespace StudentSystem
         public void misdisplay(string name, string pawd, string mis)
         {
             nameLabeldisplay.Text = "用户名:" + name;
-            pawdLabeldisplay.Text = "用户密码:" + pawd;
+            pawdLabeldisplay.Text = "用户密码:" + new string('*', pawd.Length);
             misLabeldisplay.Text = "使用权限:" + mis;
         }
 

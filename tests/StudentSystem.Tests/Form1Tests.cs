@@ -113,7 +113,8 @@ namespace StudentSystem.Tests
             Assert.False(Find<Control>(form, "nameTextBox").Visible);
             Assert.Equal("欢迎管理员使用员工管理管理系统", Find<Control>(form, "studentSystemxLabel").Text);
             Assert.Equal("用户名:张三", Find<Control>(form, "nameLabeldisplay").Text);
-            Assert.Equal("用户密码:123456", Find<Control>(form, "pawdLabeldisplay").Text);
+            Assert.Equal('*', Find<TextBox>(form, "pawdTextBox").PasswordChar);
+            Assert.Equal("用户密码:******", Find<Control>(form, "pawdLabeldisplay").Text);
             Assert.Equal("使用权限:管理员", Find<Control>(form, "misLabeldisplay").Text);
             Assert.True(Find<Control>(form, "VersionnumberLabel").Visible);
         }
