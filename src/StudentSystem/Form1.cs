@@ -44,19 +44,14 @@ namespace StudentSystem
         /// </summary>
         private void LoginButton_Click(object sender, EventArgs e)
         {
-            string nameTextBoxx = nameTextBox.Text;
-            string pawdTextBoxxd = pawdTextBox.Text;
-
             //初始化数据库连接
             Reui = MySqlinet.Quryresult();
             if (Reui)
             {
-              bool ed=  MySqlinet.Myed(nameTextBoxx, pawdTextBoxxd);
-                if(ed)
+                if (MySqlinet.Myed(nameTextBox.Text, pawdTextBox.Text))
                 {
-                 string jg = "已连接到mySQl数据库";
                     //调用已连接到数据库方法
-                    ShowconnLabex(jg);
+                    ShowconnLabex("已连接到mySQl数据库");
 
                     Hidex();
                     studentSystemx("管理员");
@@ -227,8 +222,7 @@ namespace StudentSystem
         private void homeButton1_Click(object sender, EventArgs e)
         {
             //判断是否已登录
-            bool vons= Ver();
-            if (vons)
+            if (Ver())
             {
                 disps();
                 ADDp();
@@ -242,8 +236,7 @@ namespace StudentSystem
         private void AddStudentButton2_Click(object sender, EventArgs e)
         {
             //判断是否已登录
-            bool ver = Ver();
-            if (ver)
+            if (Ver())
             {
 
                 dixsp();
@@ -258,8 +251,7 @@ namespace StudentSystem
         private void QueryButton3_Click(object sender, EventArgs e)
         {
             //判断是否已登录
-            bool ver = Ver();
-            if (ver)
+            if (Ver())
             {
                 caixu();
             }
@@ -272,8 +264,8 @@ namespace StudentSystem
             string name = nameTextBox.Text;
             if (name == "张三")
             {
-                information dlede = new information();
-                dlede.Show();
+                information Information = new information();
+                Information.Show();
             }
             if (name == "李四")
             {
@@ -289,8 +281,7 @@ namespace StudentSystem
         private void QueryallButton4_Click(object sender, EventArgs e)
         {
             //判断是否已登录
-            bool ver = Ver();
-            if (ver)
+            if (Ver())
             {
                 //显示员工信息窗口
                 io();
@@ -327,8 +318,7 @@ namespace StudentSystem
         private void ModifyButton5_Click(object sender, EventArgs e)
         {
             //判断是否已登录
-            bool ver = Ver();
-            if (ver)
+            if (Ver())
             {
                 string name = nameTextBox.Text;
                 if (name == "张三")
@@ -349,8 +339,7 @@ namespace StudentSystem
         private void DeleteButton6_Click(object sender, EventArgs e)
         {
             //判断是否已登录
-            bool ver = Ver();
-            if (ver)
+            if (Ver())
             {
 
                 Deleat();
@@ -370,13 +359,8 @@ namespace StudentSystem
         /// </summary>
         private void Addstubutton1_Click(object sender, EventArgs e)
         {
-            string name = dispnametextBox.Text;
-            string Gebder = dispGebdercomboBox.Text;
-            string age = dispAgetextBox.Text;
-            string Cont = dispContacttextBox.Text;
-            string addres = dispAddrestextBox.Text;
             // 数据库连接
-            MySqlinet.Qusresult(name, Gebder, age, Cont, addres);
+            MySqlinet.Qusresult(dispnametextBox.Text, dispGebdercomboBox.Text, dispAgetextBox.Text, dispContacttextBox.Text, dispAddrestextBox.Text);
 
         }
 
@@ -388,9 +372,7 @@ namespace StudentSystem
             about About= new about();
             int xuhao;
             int.TryParse(tiaojuetextBox1.Text, out xuhao);
-            string texttiao = tiaojuetextBox1.Text;
-         bool tue=   About.Trion(texttiao);
-            if (tue)
+            if (About.Trion(tiaojuetextBox1.Text))
             {
                 About.SHUnam(xuhao);
                 About.Show();
