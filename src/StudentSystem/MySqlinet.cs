@@ -99,9 +99,9 @@ namespace StudentSystem
         /// <summary>
         /// 添加员工并提示结果
         /// </summary>
-        public static void Qusresult(string name, string Gebder, string age, string Cont, string addres)
+        public static void Qusresult(string name, string gender, string age, string department, string post)
         {
-            Execute("添加成功", "INSERT INTO employee (name, gender, age, department, post) VALUES (?, ?, ?, ?, ?)", name, Gebder, age, Cont, addres);
+            Execute("添加成功", "INSERT INTO employee (name, gender, age, department, post) VALUES (?, ?, ?, ?, ?)", name, gender, age, department, post);
         }
     }
 }

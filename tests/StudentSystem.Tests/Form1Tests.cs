@@ -70,13 +70,13 @@ namespace StudentSystem.Tests
         /// <summary>
         /// 在添加员工界面添加一人，返回其学号
         /// </summary>
-        int Add(string name, string age, string Cont)
+        int Add(string name, string age, string department)
         {
             Assert.Empty(Click(form, "AddStudentButton2"));
             Type(form, "dispnametextBox", name);
             Type(form, "dispGebdercomboBox", "男");
             Type(form, "dispAgetextBox", age);
-            Type(form, "dispContacttextBox", Cont);
+            Type(form, "dispContacttextBox", department);
             Type(form, "dispAddrestextBox", "工程师");
             Assert.Equal(new[] { "添加成功" }, Click(form, "Addstubutton1"));
             return (int)MySqlinet.Query(MySqlinet.Employees + " ORDER BY id DESC LIMIT 1").Rows[0]["学号"];
